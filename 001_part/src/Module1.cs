@@ -117,32 +117,26 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern void terminate();
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void* _encode_pointer(void* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void* _decode_pointer(void* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void* _encoded_null();
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe std.i* ConstructStdString(std.i* p0, std.i* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void DestroyStdString(std.i* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe sbyte* GetStdStringChars(std.i* p0);
@@ -159,82 +153,66 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void delete(void* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void DeleteArray(void* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe std.exception* ConstructException(std.exception* p0, std.exception* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void DestroyException(std.exception* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* ConstructString(ATL.NativeBlock* p0, ATL.cl* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* TokenizeString(ATL.NativeBlock* p0, ATL.NativeBlock* p1, char* p2, int* p3);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe int FindSubstring(ATL.NativeBlock* p0, char* p1, int p2);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe int FindCharacter(ATL.NativeBlock* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U2)] char p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* GetMiddlePart(ATL.NativeBlock* p0, ATL.NativeBlock* p1, int p2, int p3);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* GetLeftPart(ATL.NativeBlock* p0, ATL.NativeBlock* p1, int p2);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* GetRightPart(ATL.NativeBlock* p0, ATL.NativeBlock* p1, int p2);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void CopyStringChars(ATL.cl* p0, char* p1, int p2, char* p3, int p4);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* ConstructString(ATL.NativeBlock* p0, ATL.IAtlStringMgr* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.IAtlStringMgr* GetStringManager(ATL.NativeBlock* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe int CompareNativeString(ATL.NativeBlock* p0, char* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern int _purecall();
@@ -293,29 +271,24 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe uint ReadArchiveCount(CArchive* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void WriteArchiveCount(CArchive* p0, uint p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe std.i* ConstructStdString(std.i* p0, sbyte* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"__CxxUnregisterExceptionObject", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"__CxxQueryExceptionSize", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern int __CxxQueryExceptionSize();
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"__CxxDetectRethrow", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
@@ -327,7 +300,6 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"__CxxExceptionFilter", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
@@ -529,17 +501,14 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe ATL.NativeBlock* ConstructString(ATL.NativeBlock* p0, ATL.NativeBlock* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -562,7 +531,6 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe CSyncObject* ConstructSyncObject(CSyncObject* p0, char* p1);
     
-    [System.Runtime.InteropServices.DllImport(@"", EntryPoint=@"", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static extern unsafe void InitializeCriticalSection(_RTL_CRITICAL_SECTION* p0);
