@@ -10,7 +10,7 @@ using System.Threading;
 
 namespace CameraStub
 {
-    public class CameraStub
+    public class Camera
     {
         /// <summary>Minimum, maximum and value of each image control, by its parameter name.</summary>
         public readonly Dictionary<string, int[]> Controls = new Dictionary<string, int[]>
@@ -28,7 +28,7 @@ namespace CameraStub
         private readonly List<string> requests = new List<string>();
         private readonly HttpListener listener = new HttpListener();
 
-        public CameraStub(int port, bool? onePushEnabled)
+        public Camera(int port, bool? onePushEnabled)
         {
             OnePushEnabled = onePushEnabled;
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -120,7 +120,7 @@ namespace CameraStub
         public static void Main(string[] args)
         {
             string onePush = args.Length > 1 ? args[1] : "true";
-            new CameraStub(int.Parse(args[0]), onePush == "none" ? (bool?)null : onePush == "true").Start();
+            new Camera(int.Parse(args[0]), onePush == "none" ? (bool?)null : onePush == "true").Start();
             Console.WriteLine("Camera stand-in on http://127.0.0.1:" + args[0] + "/");
             Thread.Sleep(Timeout.Infinite);
         }
