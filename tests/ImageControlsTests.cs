@@ -105,8 +105,29 @@ public class ImageControlsTests : IDisposable
     public void NotConnectedShowsRedAndAsksNothing()
     {
         Open();
+        Raise(Field<Timer>("timer_checkNewValues"), "OnTick");
         Assert.Equal(Color.FromArgb(200, 0, 0).ToArgb(), LedColour());
         Assert.Empty(camera.Requests);
+        foreach (string[] control in Controls)
+        {
+            TrackBar trackBar = Field<TrackBar>(control[0]);
+            int opened = trackBar.Value;
+            Raise(Field<Label>(control[2]), "OnClick");
+            Assert.Equal(opened, trackBar.Value);
+        }
+    }
+
+    [Fact]
+    public void AnErrorReplyStopsTheReadingAndSendsNothingUnread()
+    {
+        camera.Controls.Remove("ImageControls.Gamma");
+        Program.connect();
+        Open();
+        Assert.Equal(camera.Controls["ImageControls.Sharpness"][2], Field<TrackBar>("trackBar_sharpness").Value);
+        int count = camera.Requests.Count;
+        Raise(Field<Timer>("timer_checkNewValues"), "OnTick");
+        Raise(Field<Timer>("timer_refreshValues"), "OnTick");
+        Assert.DoesNotContain(RequestsSince(count), request => request.Contains(variables.var_str_set));
     }
 
     [Fact]

@@ -50,8 +50,14 @@ namespace IPCameraHelper
                 // reply.
                 cmd_OnePushFocus.Enabled = false;
                 // getvalues must run before setDefaultValues, which copies the values it just
-                // read. If not connected, nothing is read and every default stays 0.
+                // read. A slider not read (not connected, or the reading stopped) keeps its
+                // position, and that position becomes its value, so the check tick sends nothing
+                // and its label resets it to a value within its range.
                 getvalues();
+                sharpness_value = trackBar_sharpness.Value;
+                gamma_value = trackBar_gamma.Value;
+                saturation_value = trackBar_saturation.Value;
+                exposureoffset_value = trackBar_expoffset.Value;
                 setDefaultValues();
             }
 
@@ -93,69 +99,76 @@ namespace IPCameraHelper
 
                 if (variables.var_bool_connected == true)
                 {
-
-                    // Any reply that is not a whole number makes Int32.Parse throw a
-                    // FormatException, which leaves this method at that point. Values read before
-                    // it are already applied.
-                    HTTPcommunication HComm = new HTTPcommunication();
-                    String param = variables.var_str_param;
-                    string sURL = variables.VAR_STR_IPADDRESS;
-                    toolStripStatusLabel1.Text = variables.var_str_camera_sys_info;
-                    // get saturation
-                    saturation_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_min, false));
-                    // Minimum is set before Maximum, and Value last. TrackBar moves the other
-                    // bound and clamps Value whenever a new bound passes them, so any camera range
-                    // replaces the designer range of 50 to 100. Value is set last because a value
-                    // outside the range throws an ArgumentOutOfRangeException. The same order is
-                    // used for all four sliders.
-                    trackBar_saturation.Minimum = saturation_min;
-                    saturation_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_max, false));
-                    trackBar_saturation.Maximum = saturation_max;
-                    // Storing the camera's value in the field stops timer_checkNewValues_Tick from
-                    // sending that same value back as if it were a change.
-                    saturation_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_get, false));
-                    trackBar_saturation.Value = saturation_value;
-                    txt_Saturation.Text = trackBar_saturation.Value.ToString();
-
-                    // get sharpness
-                    sharpness_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_min, false));
-                    trackBar_sharpness.Minimum = sharpness_min;
-                    sharpness_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_max, false));
-                    trackBar_sharpness.Maximum = sharpness_max;
-                    sharpness_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_get, false));
-                    trackBar_sharpness.Value = sharpness_value;
-                    txt_sharpness.Text = trackBar_sharpness.Value.ToString();
-
-                    // get gamma
-                    gamma_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_min, false));
-                    trackBar_gamma.Minimum = gamma_min;
-                    gamma_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_max, false));
-                    trackBar_gamma.Maximum = gamma_max;
-                    gamma_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_get, false));
-                    trackBar_gamma.Value = gamma_value;
-                    txt_Gamma.Text = trackBar_gamma.Value.ToString();
-
-                    // get exposureoffset
-                    exposureoffset_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_min, false));
-                    trackBar_expoffset.Minimum = exposureoffset_min;
-                    exposureoffset_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_max, false));
-                    trackBar_expoffset.Maximum = exposureoffset_max;
-                    exposureoffset_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_get, false));
-                    trackBar_expoffset.Value = exposureoffset_value;
-                    txt_ExpOffset.Text = trackBar_expoffset.Value.ToString();
-
-                    // onepushfocus
-                    string result = HComm.sendHTTPcommand_ReturnValue(sURL, variables.URL_OnePushFocusCheck, false);
-                    // A reply containing "error" counts as false. Any other reply goes to
-                    // Boolean.Parse, which accepts only true or false text, in any letter case,
-                    // and throws on anything else.
-                    if (result.Contains("error"))
+                    try
                     {
-                        OPF = false;
+
+                        // Any reply that is not a whole number makes Int32.Parse throw a
+                        // FormatException, which ends the reading at that point. Values read before
+                        // it are already applied.
+                        HTTPcommunication HComm = new HTTPcommunication();
+                        String param = variables.var_str_param;
+                        string sURL = variables.VAR_STR_IPADDRESS;
+                        toolStripStatusLabel1.Text = variables.var_str_camera_sys_info;
+                        // get saturation
+                        saturation_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_min, false));
+                        // Minimum is set before Maximum, and Value last. TrackBar moves the other
+                        // bound and clamps Value whenever a new bound passes them, so any camera range
+                        // replaces the designer range of 50 to 100. Value is set last because a value
+                        // outside the range throws an ArgumentOutOfRangeException. The same order is
+                        // used for all four sliders.
+                        trackBar_saturation.Minimum = saturation_min;
+                        saturation_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_max, false));
+                        trackBar_saturation.Maximum = saturation_max;
+                        // Storing the camera's value in the field stops timer_checkNewValues_Tick from
+                        // sending that same value back as if it were a change.
+                        saturation_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_saturation + variables.var_str_get, false));
+                        trackBar_saturation.Value = saturation_value;
+                        txt_Saturation.Text = trackBar_saturation.Value.ToString();
+
+                        // get sharpness
+                        sharpness_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_min, false));
+                        trackBar_sharpness.Minimum = sharpness_min;
+                        sharpness_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_max, false));
+                        trackBar_sharpness.Maximum = sharpness_max;
+                        sharpness_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_sharpness + variables.var_str_get, false));
+                        trackBar_sharpness.Value = sharpness_value;
+                        txt_sharpness.Text = trackBar_sharpness.Value.ToString();
+
+                        // get gamma
+                        gamma_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_min, false));
+                        trackBar_gamma.Minimum = gamma_min;
+                        gamma_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_max, false));
+                        trackBar_gamma.Maximum = gamma_max;
+                        gamma_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_gamma + variables.var_str_get, false));
+                        trackBar_gamma.Value = gamma_value;
+                        txt_Gamma.Text = trackBar_gamma.Value.ToString();
+
+                        // get exposureoffset
+                        exposureoffset_min = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_min, false));
+                        trackBar_expoffset.Minimum = exposureoffset_min;
+                        exposureoffset_max = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_max, false));
+                        trackBar_expoffset.Maximum = exposureoffset_max;
+                        exposureoffset_value = Int32.Parse(HComm.sendHTTPcommand_ReturnValue(sURL, param + variables.URL_exposureoffset + variables.var_str_get, false));
+                        trackBar_expoffset.Value = exposureoffset_value;
+                        txt_ExpOffset.Text = trackBar_expoffset.Value.ToString();
+
+                        // onepushfocus
+                        string result = HComm.sendHTTPcommand_ReturnValue(sURL, variables.URL_OnePushFocusCheck, false);
+                        // A reply containing "error" counts as false. Any other reply goes to
+                        // Boolean.Parse, which accepts only true or false text, in any letter case,
+                        // and throws on anything else.
+                        if (result.Contains("error"))
+                        {
+                            OPF = false;
+                        }
+                        else
+                        {
+                            OPF = Boolean.Parse(result);
+                        }
                     }
-                    else
+                    catch (FormatException)
                     {
-                        OPF = Boolean.Parse(result);
+                        // The sliders not read yet keep their positions.
                     }
                 }
             }
@@ -259,8 +272,7 @@ namespace IPCameraHelper
 
                 string x = sharpness_DefaultValue.ToString();
                 this.txt_sharpness.Text = x.ToString();
-                // Value must lie within the slider's current range or TrackBar throws. A default
-                // left at 0 lies outside the designer range of 50 to 100.
+                // Value must lie within the slider's current range or TrackBar throws.
                 this.trackBar_sharpness.Value = Int32.Parse(x);
                 HTTPcommunication HComm = new HTTPcommunication();
                 string param = variables.var_str_param + variables.URL_sharpness + variables.var_str_set + x;
