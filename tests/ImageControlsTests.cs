@@ -190,6 +190,13 @@ public class ImageControlsTests : IDisposable
     }
 
     [Fact]
+    public void LeavingCttModeReachesTheCamera()
+    {
+        new HTTPcommunication().sendHTTPcommand(variables.URL_CTT_ModeExit, false, variables.VAR_STR_IPADDRESS);
+        Assert.Equal(new[] { variables.URL_CTT_ModeExit }, camera.Requests);
+    }
+
+    [Fact]
     public void ConnectingReadsTheDeviceInfo()
     {
         Program.connect();

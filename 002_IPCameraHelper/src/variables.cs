@@ -74,7 +74,7 @@ namespace IPCameraHelper
         /// entries.
         /// </summary>
         public static string URL_CTT_Mode = "/cgi-bin/param_if.cgi?NumActions=2&Action_0=Global.FactoryMode.SetValue&Parameter_0_0=click.see.smile!&Action_1=Global.OperationMode.SetValue&Parameter_1_0=CTT_8Bit";
-        public static string URL_CTT_ModeExit = "cgi-bin/param_if.cgi?NumActions=2&Action_0=Global.FactoryMode.SetValue&Parameter_0_0=click.see.smile!&Action_1=Global.OperationMode.SetValue&Parameter_1_0=Normal";
+        public static string URL_CTT_ModeExit = "/cgi-bin/param_if.cgi?NumActions=2&Action_0=Global.FactoryMode.SetValue&Parameter_0_0=click.see.smile!&Action_1=Global.OperationMode.SetValue&Parameter_1_0=Normal";
 
         public static string URL_Reset2Factory_keep_Network = "/cgi-bin/factory-reset.cgi?soft&session_id=0&session_id=0";
         public static string URL_Reset2Factory = "/cgi-bin/factory-reset.cgi?session_id=0";
