@@ -13,59 +13,59 @@ internal partial class Module1 {
     internal static __enative_startup_state __native_startup_state;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool ge;
+    internal static bool InitializedPerProcess;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool gg;
+    internal static bool InitializedNative;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool gk;
+    internal static bool OwnsNativeStartup;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int gh;
+    internal static int ReferenceCount;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* gp;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static unsafe delegate*<void>* gq;
+    internal static unsafe delegate*<void>* __onexitend_m;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static uint go;
+    internal static uint __exit_list_size_m;
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern bool rw();
+    public static extern bool HasPerProcess();
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern bool rx();
+    public static extern bool HasNative();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern void rz();
+    public static extern void InitializeDefaultAppDomainCore();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void sn(b.LanguageSupport* p0);
+    public static extern unsafe void InitializeLanguageSupport(b.LanguageSupport* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern void sq();
+    public static extern void UninitializeModule();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern object td();
+    public static extern object GetLockObject();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern void tc(object p0);
+    public static extern void SetLockObject(object p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern void te();
+    public static extern void ReleaseLockObject();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
@@ -81,77 +81,77 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void afx(std.bm.const_iterator* p0);
+    public static extern unsafe void DecrementFunctionIterator(std.bm.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void afy(std.bm.const_iterator* p0);
+    public static extern unsafe void IncrementFunctionIterator(std.bm.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void aga(std.bn.const_iterator* p0);
+    public static extern unsafe void IncrementStringIterator(std.bn.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agb(std.bo.const_iterator* p0);
+    public static extern unsafe void DecrementIntIterator(std.bo.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agc(std.bo.const_iterator* p0);
+    public static extern unsafe void IncrementIntIterator(std.bo.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void age(std.bp.const_iterator* p0);
+    public static extern unsafe void IncrementNameIterator(std.bp.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agf(std.bq.const_iterator* p0);
+    public static extern unsafe void DecrementTypeIterator(std.bq.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agg(std.bq.const_iterator* p0);
+    public static extern unsafe void IncrementTypeIterator(std.bq.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agi(std.br.const_iterator* p0);
+    public static extern unsafe void IncrementTextIterator(std.br.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agk(std.bs.const_iterator* p0);
+    public static extern unsafe void IncrementLabelIterator(std.bs.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void agm(std.bt.const_iterator* p0);
+    public static extern unsafe void IncrementTagIterator(std.bt.const_iterator* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int wp(BaslerIPCam.CMilaRen* p0);
+    public static extern unsafe int CameraThreadLoop(BaslerIPCam.CMilaRen* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int alw(uint p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2, int p3);
+    public static extern unsafe int SendUrlRequest(uint p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2, int p3);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int alx(uint p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2);
+    public static extern unsafe int SendFileRequest(uint p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int wd(BaslerIPCam.CMilaRen* p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2, BaslerIPCam.eFunction p3, bool* p4);
+    public static extern unsafe int CallParameterFunction(BaslerIPCam.CMilaRen* p0, ATL.NativeBlock* p1, ATL.NativeBlock* p2, BaslerIPCam.eFunction p3, bool* p4);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void wk(BaslerIPCam.CMilaRen* p0, BaslerIPCam.CParameter* p1);
+    public static extern unsafe void AddPolledParameter(BaslerIPCam.CMilaRen* p0, BaslerIPCam.CParameter* p1);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void wl(BaslerIPCam.CMilaRen* p0, BaslerIPCam.CParameter* p1);
+    public static extern unsafe void RemovePolledParameter(BaslerIPCam.CMilaRen* p0, BaslerIPCam.CParameter* p1);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int alh(BaslerIPCam.CCommandParameter* p0);
+    public static extern unsafe int RunCommandOnCamera(BaslerIPCam.CCommandParameter* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void aik(EnumEntryList* p0, int p1, int p2);
+    public static extern unsafe void SetEnumListSize(EnumEntryList* p0, int p1, int p2);
 }

@@ -736,9 +736,10 @@ internal partial class Module1 {
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool ShouldRunStartup() {
-        // C# precedence groups this as (rw && !ge) || (rx && !gg && uninitialized). The native
-        // startup state check applies only to the second alternative.
-        return (rw() && !(ge)) || rx() && !(gg) && __native_startup_state == __enative_startup_state.__uninitialized;
+        // C# precedence groups this as (HasPerProcess && !InitializedPerProcess) || (HasNative &&
+        // !InitializedNative && uninitialized). The native startup state check applies only to
+        // the second alternative.
+        return (HasPerProcess() && !InitializedPerProcess) || HasNative() && !InitializedNative && __native_startup_state == __enative_startup_state.__uninitialized;
     }
     
     internal static void ClearUnloadHookFlag() {
@@ -769,11 +770,11 @@ internal partial class Module1 {
         StartupState = ((b.Progress.State)(0));
     }
     
-    internal static unsafe void ReportDefaultAppDomainFailure(b.LanguageSupport* support) {
+    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* support) {
         // The handle is loaded with the stage message before the step runs, so a failure in that
         // step reports this text.
         SetGcHandleTarget(((GcHandleSlot*)(support)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        rz();
+        InitializeDefaultAppDomainCore();
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
@@ -790,15 +791,15 @@ internal partial class Module1 {
     
     internal static unsafe int ShutdownNative(void* cookie) {
         _exit_callback();
-        ge = false;
-        // _cexit runs and the startup state is reset only when gk is set. gk is then cleared, so a
-        // repeated shutdown does not call _cexit twice.
-        if (gk) {
+        InitializedPerProcess = false;
+        // _cexit runs and the startup state is reset only when OwnsNativeStartup is set. The flag
+        // is then cleared, so a repeated shutdown does not call _cexit twice.
+        if (OwnsNativeStartup) {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            gk = false;
+            OwnsNativeStartup = false;
         }
-        gg = false;
+        InitializedNative = false;
         return 0;
     }
     
@@ -809,12 +810,12 @@ internal partial class Module1 {
         // process-exit and domain-unload events fire. It runs only if the unload hook was
         // registered.
         if (((UnloadHookRegistered != 0) && (System.Threading.Interlocked.Exchange(ref ExitSignaled, 1) == 0))) {
-            // Only the caller that brings the shared count in gh down to zero runs sq, so earlier
-            // releases skip it.
-            bool lastReference = System.Threading.Interlocked.Decrement(ref gh) == 0;
+            // Only the caller that brings ReferenceCount down to zero runs UninitializeModule, so
+            // earlier releases skip it.
+            bool lastReference = System.Threading.Interlocked.Decrement(ref ReferenceCount) == 0;
             _app_exit_callback();
             if (lastReference) {
-                sq();
+                UninitializeModule();
             }
         }
     }
@@ -823,10 +824,10 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe void ReleaseOnFailure(b.LanguageSupport* support, System.Exception innerException) {
         try {
-            bool lastReference = System.Threading.Interlocked.Decrement(ref gh) == 0;
+            bool lastReference = System.Threading.Interlocked.Decrement(ref ReferenceCount) == 0;
             NotifyAppExit();
             if (lastReference) {
-                sq();
+                UninitializeModule();
             }
         } catch (System.Exception exception) {
             // An exception raised while undoing a failed start is wrapped together with the
@@ -850,13 +851,13 @@ internal partial class Module1 {
             // count was raised.
             try {
             } finally {
-                System.Threading.Interlocked.Increment(ref gh);
+                System.Threading.Interlocked.Increment(ref ReferenceCount);
                 referenced = true;
             }
-            sn(support);
+            InitializeLanguageSupport(support);
         } catch (System.Exception exception) {
             // The failure path undoes the count only if it was raised, so a failure before the
-            // increment leaves gh unchanged.
+            // increment leaves ReferenceCount unchanged.
             if (referenced) {
                 ReleaseOnFailure(support, exception);
             }
@@ -923,7 +924,7 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThrough()]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool HasManagedHandle() {
-        return td() != null;
+        return GetLockObject() != null;
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
@@ -933,7 +934,7 @@ internal partial class Module1 {
         if (!HasManagedHandle()) {
             object lockObject = new object();
             ManagedHandle = null;
-            tc(lockObject);
+            SetLockObject(lockObject);
             LockDepth = 0;
         }
         LockDepth++;
@@ -946,7 +947,7 @@ internal partial class Module1 {
         if (HasManagedHandle()) {
             // Enters and exits the monitor only when a lock object exists. The return value tells
             // the caller whether a matching exit is owed.
-            System.Threading.Monitor.Enter(td());
+            System.Threading.Monitor.Enter(GetLockObject());
             entered = true;
         }
         return entered;
@@ -957,7 +958,7 @@ internal partial class Module1 {
     internal static bool ExitManagedLock() {
         bool exited = false;
         if (HasManagedHandle()) {
-            System.Threading.Monitor.Exit(td());
+            System.Threading.Monitor.Exit(GetLockObject());
             exited = true;
         }
         return exited;
@@ -973,10 +974,10 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThrough()]
     internal static void DecrementLockDepth() {
         LockDepth--;
-        // Dropping to depth zero releases the lock object through te. Calls must pair one-for-one
-        // with EnsureManagedHandle.
+        // Dropping to depth zero releases the lock object through ReleaseLockObject. Calls must
+        // pair one-for-one with EnsureManagedHandle.
         if (LockDepth == 0) {
-            te();
+            ReleaseLockObject();
         }
     }
     
@@ -990,9 +991,9 @@ internal partial class Module1 {
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             // The table start is kept encoded. Begin and end start out equal, so the exit list is
             // empty.
-            gp = ((delegate*<void>*)(_encode_pointer(block.ToPointer())));
-            gq = gp;
-            go = 32u;
+            __onexitbegin_m = ((delegate*<void>*)(_encode_pointer(block.ToPointer())));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = 32u;
             result = 1;
         }
         return result;
@@ -1157,7 +1158,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe uint RunCameraThread(void* pParam) {
-        return (uint)wp(((BaslerIPCam.CMilaRen*)(pParam)));
+        return (uint)CameraThreadLoop((BaslerIPCam.CMilaRen*)pParam);
     }
     
     internal static unsafe ATL.NativeBlock* GetCameraAddress(BaslerIPCam.CMilaRen* camera) {
@@ -1193,7 +1194,7 @@ internal partial class Module1 {
             return -11;
         }
         *((int*)((nint)camera + 64)) = 0;
-        if (alw(session, url, result, 0) != 0) {
+        if (SendUrlRequest(session, url, result, 0) != 0) {
             // On failure the result text is kept at offset 68, the field that
             // GetParameterNameOffset exposes, and the status becomes -2.
             AssignString((ATL.NativeBlock*)((nint)camera + 68), result);
@@ -1208,9 +1209,9 @@ internal partial class Module1 {
             *((int*)((nint)camera + 64)) = -11;
             return -11;
         }
-        int result = alx(session, fileName, (ATL.NativeBlock*)((nint)camera + 68));
-        // A failure stores -12 as the camera status but returns alx's own result, so the two
-        // values can differ.
+        int result = SendFileRequest(session, fileName, (ATL.NativeBlock*)((nint)camera + 68));
+        // A failure stores -12 as the camera status but returns SendFileRequest's own result, so
+        // the two values can differ.
         if ((result != 0)) {
             *((int*)((nint)camera + 64)) = -12;
         }
@@ -1717,57 +1718,57 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.bm.const_iterator* AdvanceFunctionIterator(std.bm.const_iterator* iterator) {
-        afy(iterator);
+        IncrementFunctionIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bm.const_iterator* RetreatFunctionIterator(std.bm.const_iterator* iterator) {
-        afx(iterator);
+        DecrementFunctionIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bn.const_iterator* AdvanceStringIterator(std.bn.const_iterator* iterator) {
-        aga(iterator);
+        IncrementStringIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bo.const_iterator* AdvanceIntIterator(std.bo.const_iterator* iterator) {
-        agc(iterator);
+        IncrementIntIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bo.const_iterator* RetreatIntIterator(std.bo.const_iterator* iterator) {
-        agb(iterator);
+        DecrementIntIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bp.const_iterator* AdvanceNameIterator(std.bp.const_iterator* iterator) {
-        age(iterator);
+        IncrementNameIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bq.const_iterator* AdvanceTypeIterator(std.bq.const_iterator* iterator) {
-        agg(iterator);
+        IncrementTypeIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bq.const_iterator* RetreatTypeIterator(std.bq.const_iterator* iterator) {
-        agf(iterator);
+        DecrementTypeIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.br.const_iterator* AdvanceTextIterator(std.br.const_iterator* iterator) {
-        agi(iterator);
+        IncrementTextIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bs.const_iterator* AdvanceLabelIterator(std.bs.const_iterator* iterator) {
-        agk(iterator);
+        IncrementLabelIterator(iterator);
         return iterator;
     }
     
     internal static unsafe std.bt.const_iterator* AdvanceTagIterator(std.bt.const_iterator* iterator) {
-        agm(iterator);
+        IncrementTagIterator(iterator);
         return iterator;
     }
     
@@ -2164,7 +2165,7 @@ internal partial class Module1 {
         *((int*)((nint)parameter + 40)) = pollIntervall;
         // The camera is told about the parameter only after the callback pointer and poll interval
         // have been stored, so it sees both values.
-        wk((BaslerIPCam.CMilaRen*)(*((int*)((nint)parameter + 20))), parameter);
+        AddPolledParameter((BaslerIPCam.CMilaRen*)(*((int*)((nint)parameter + 20))), parameter);
         return 0;
     }
     
@@ -2176,7 +2177,7 @@ internal partial class Module1 {
             return -15;
         }
         *((int*)((nint)parameter + 40)) = 0;
-        wl((BaslerIPCam.CMilaRen*)(*((int*)((nint)parameter + 20))), parameter);
+        RemovePolledParameter((BaslerIPCam.CMilaRen*)(*((int*)((nint)parameter + 20))), parameter);
         *((int*)((nint)parameter + 36)) = 0;
         return 0;
     }
@@ -2325,7 +2326,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe int RunCommand(BaslerIPCam.CCommandParameter* command) {
-        return alh(command);
+        return RunCommandOnCamera(command);
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -2343,9 +2344,9 @@ internal partial class Module1 {
         // GetParameterGroupName's field.
         ATL.NativeBlock* groupName = (ATL.NativeBlock*)(*((int*)((nint)command + 24)) + 28);
         bool* done = (bool*)((nint)command + 52);
-        // Any non-zero result from wd is recorded as -2. The done flag at offset 52 is returned
-        // only on success.
-        if (wd((BaslerIPCam.CMilaRen*)(*((int*)((nint)command + 20))), groupName, (ATL.NativeBlock*)((nint)command + 4), BaslerIPCam.eFunction.ParameterWait, done) != 0) {
+        // Any non-zero result from CallParameterFunction is recorded as -2. The done flag at
+        // offset 52 is returned only on success.
+        if (CallParameterFunction((BaslerIPCam.CMilaRen*)(*((int*)((nint)command + 20))), groupName, (ATL.NativeBlock*)((nint)command + 4), BaslerIPCam.eFunction.ParameterWait, done) != 0) {
             *((int*)((nint)command + 28)) = -2;
             return false;
         }
@@ -2379,7 +2380,7 @@ internal partial class Module1 {
             uint count = ReadArchiveCount(archive);
             // When loading, the list is resized to the stored count first, so the entry buffer
             // exists before the raw bytes are read into it below.
-            aik(list, ((int)(count)), -1);
+            SetEnumListSize(list, (int)count, -1);
         } else {
             WriteArchiveCount(archive, ((uint)(*((int*)((nint)list + 8)))));
         }
