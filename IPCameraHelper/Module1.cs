@@ -1250,7 +1250,7 @@ internal partial class Module1 {
             return false;
     }
     
-    internal static unsafe void ReleaseStringValue(std.cm* value) {
+    internal static unsafe void ReleaseFunctionValue(std.cm* value) {
         DestroyString((ATL.NativeBlock*)((nint)value + 4));
     }
     
@@ -1258,7 +1258,7 @@ internal partial class Module1 {
         delete(((void*)(*((int*)holder))));
     }
     
-    internal static unsafe void ReleaseStringEntry(std.co* value) {
+    internal static unsafe void ReleaseStringValue(std.co* value) {
         DestroyString(((ATL.NativeBlock*)(value)));
     }
     
@@ -1427,7 +1427,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsMapIteratorEqual(std.bm.const_iterator* iterator, std.bm.const_iterator* _Right) {
+    internal static unsafe bool IsFunctionIteratorEqual(std.bm.const_iterator* iterator, std.bm.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         // A null container, or iterators from different containers, goes to the invalid-parameter
         // handler before the node pointers at offset 4 are compared.
@@ -1437,12 +1437,12 @@ internal partial class Module1 {
         return *((int*)((nint)iterator + 4)) == *((int*)((nint)_Right + 4));
     }
     
-    internal static unsafe std.dd._Node* GetMapIteratorNode(std.bm.const_iterator* iterator) {
+    internal static unsafe std.dd._Node* GetFunctionIteratorNode(std.bm.const_iterator* iterator) {
         return (std.dd._Node*)(*((int*)((nint)iterator + 4)));
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSetIteratorEqual(std.bn.const_iterator* iterator, std.bn.const_iterator* _Right) {
+    internal static unsafe bool IsStringIteratorEqual(std.bn.const_iterator* iterator, std.bn.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1451,7 +1451,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsMultimapIteratorEqual(std.bo.const_iterator* iterator, std.bo.const_iterator* _Right) {
+    internal static unsafe bool IsIntIteratorEqual(std.bo.const_iterator* iterator, std.bo.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1464,7 +1464,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsMapIteratorEqualSet(std.bp.const_iterator* iterator, std.bp.const_iterator* _Right) {
+    internal static unsafe bool IsNameIteratorEqual(std.bp.const_iterator* iterator, std.bp.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1473,7 +1473,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSetIteratorEqualSet(std.bq.const_iterator* iterator, std.bq.const_iterator* _Right) {
+    internal static unsafe bool IsTypeIteratorEqual(std.bq.const_iterator* iterator, std.bq.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1486,7 +1486,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsListIteratorEqual(std.br.const_iterator* iterator, std.br.const_iterator* _Right) {
+    internal static unsafe bool IsTextIteratorEqual(std.br.const_iterator* iterator, std.br.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1495,7 +1495,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsVectorIteratorEqual(std.bs.const_iterator* iterator, std.bs.const_iterator* _Right) {
+    internal static unsafe bool IsLabelIteratorEqual(std.bs.const_iterator* iterator, std.bs.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
@@ -1504,7 +1504,7 @@ internal partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDequeIteratorEqual(std.bt.const_iterator* iterator, std.bt.const_iterator* _Right) {
+    internal static unsafe bool IsTagIteratorEqual(std.bt.const_iterator* iterator, std.bt.const_iterator* _Right) {
         uint container = ((uint)(*((int*)iterator)));
         if (container == 0u || ((int)container != *((int*)_Right))) {
             _invalid_parameter_noinfo();
