@@ -49,7 +49,7 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void InitializeLanguageSupport(b.LanguageSupport* p0);
+    public static extern unsafe void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]

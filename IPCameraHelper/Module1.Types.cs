@@ -74,18 +74,18 @@ namespace std {
     internal struct ea { }
     internal struct ec { }
     internal struct exception { }
-    internal struct i { }
+    internal struct basic_string { }
     internal struct logic_error { }
 }
 
 namespace ATL {
     internal struct NativeBlock { }
-    internal struct cl { }
+    internal struct CSimpleStringT { }
     internal struct IAtlStringMgr { }
-    internal struct fa { }
+    internal struct CW2AEX { }
 }
 
-namespace b {
+namespace CrtImplementationDetails {
     internal struct LanguageSupport { }
     internal struct Progress { internal enum State { } }
     internal class ThisModule { }

@@ -4,22 +4,22 @@ internal partial class Module1 {
     internal static int ExitSignaled;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State StartupState;
+    internal static CrtImplementationDetails.Progress.State StartupState;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool IsInitialized;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State ShutdownState;
+    internal static CrtImplementationDetails.Progress.State ShutdownState;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int UnloadHookRegistered;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State InitState;
+    internal static CrtImplementationDetails.Progress.State InitState;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State UnloadState;
+    internal static CrtImplementationDetails.Progress.State UnloadState;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
@@ -131,15 +131,15 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.i* ConstructStdString(std.i* p0, std.i* p1);
+    public static extern unsafe std.basic_string* ConstructStdString(std.basic_string* p0, std.basic_string* p1);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void DestroyStdString(std.i* p0);
+    public static extern unsafe void DestroyStdString(std.basic_string* p0);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe sbyte* GetStdStringChars(std.i* p0);
+    public static extern unsafe sbyte* GetStdStringChars(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport(@"msvcr120_clr0400.dll", EntryPoint=@"??_K@YAPAXI@Z", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
@@ -171,7 +171,7 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ATL.NativeBlock* ConstructString(ATL.NativeBlock* p0, ATL.cl* p1);
+    public static extern unsafe ATL.NativeBlock* ConstructString(ATL.NativeBlock* p0, ATL.CSimpleStringT* p1);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
@@ -199,7 +199,7 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void CopyStringChars(ATL.cl* p0, char* p1, int p2, char* p3, int p4);
+    public static extern unsafe void CopyStringChars(ATL.CSimpleStringT* p0, char* p1, int p2, char* p3, int p4);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
@@ -277,7 +277,7 @@ internal partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.i* ConstructStdString(std.i* p0, sbyte* p1);
+    public static extern unsafe std.basic_string* ConstructStdString(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -428,7 +428,7 @@ internal partial class Module1 {
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe char* GetStringChars(ATL.cl* p0);
+    public static extern unsafe char* GetStringChars(ATL.CSimpleStringT* p0);
     
     [System.Runtime.InteropServices.DllImport(@"KERNEL32.DLL", EntryPoint=@"WaitForSingleObject", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -475,7 +475,7 @@ internal partial class Module1 {
     [System.Runtime.InteropServices.PreserveSigAttribute()]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe int IsStringEmpty(ATL.cl* p0);
+    public static extern unsafe int IsStringEmpty(ATL.CSimpleStringT* p0);
     
     [System.Runtime.InteropServices.DllImport(@"msvcr120_clr0400.dll", EntryPoint=@"??4CString@@QAEAAV0@ABV0@@Z", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.InteropServices.PreserveSigAttribute()]
@@ -755,22 +755,22 @@ internal partial class Module1 {
     }
     
     internal static void ResetInitState() {
-        InitState = ((b.Progress.State)(0));
+        InitState = 0;
     }
     
     internal static void ResetShutdownState() {
-        ShutdownState = ((b.Progress.State)(0));
+        ShutdownState = 0;
     }
     
     internal static void ResetUnloadState() {
-        UnloadState = ((b.Progress.State)(0));
+        UnloadState = 0;
     }
     
     internal static void ResetStartupState() {
-        StartupState = ((b.Progress.State)(0));
+        StartupState = 0;
     }
     
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* support) {
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* support) {
         // The handle is loaded with the stage message before the step runs, so a failure in that
         // step reports this text.
         SetGcHandleTarget(((GcHandleSlot*)(support)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
@@ -778,7 +778,7 @@ internal partial class Module1 {
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* support) {
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* support) {
         // The message is set before registering, so a failure during registration reports the
         // unload-event stage.
         SetGcHandleTarget(((GcHandleSlot*)(support)), "The C++ module failed to load during registration for the unload events.\n");
@@ -822,7 +822,7 @@ internal partial class Module1 {
     
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void ReleaseOnFailure(b.LanguageSupport* support, System.Exception innerException) {
+    internal static unsafe void ReleaseOnFailure(CrtImplementationDetails.LanguageSupport* support, System.Exception innerException) {
         try {
             bool lastReference = System.Threading.Interlocked.Decrement(ref ReferenceCount) == 0;
             NotifyAppExit();
@@ -840,7 +840,7 @@ internal partial class Module1 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void StartNativeModule(b.LanguageSupport* support) {
+    internal static unsafe void StartNativeModule(CrtImplementationDetails.LanguageSupport* support) {
         bool referenced = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
@@ -872,12 +872,12 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe b.LanguageSupport* AllocLanguageSupport(b.LanguageSupport* support) {
+    internal static unsafe CrtImplementationDetails.LanguageSupport* AllocLanguageSupport(CrtImplementationDetails.LanguageSupport* support) {
         AllocGcHandle(((GcHandleSlot*)(support)));
         return support;
     }
     
-    internal static unsafe void FreeLanguageSupport(b.LanguageSupport* support) {
+    internal static unsafe void FreeLanguageSupport(CrtImplementationDetails.LanguageSupport* support) {
         FreeGcHandle(((GcHandleSlot*)(support)));
     }
     
@@ -1014,12 +1014,12 @@ internal partial class Module1 {
     }
     
     internal static unsafe sbyte* GetLogicErrorMessage(std.logic_error* error) {
-        return GetStdStringChars((std.i*)((nint)error + 12));
+        return GetStdStringChars((std.basic_string*)((nint)error + 12));
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
     internal static System.ModuleHandle GetThisModuleHandle() {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
@@ -1142,7 +1142,7 @@ internal partial class Module1 {
                 *((int*)group) = ((int)(candidate));
                 // Compares against each group's name at offset 28. A result of 0 means equal, so
                 // the first matching group wins.
-                if (CompareNativeString((ATL.NativeBlock*)((nint)candidate + 28), GetStringChars((ATL.cl*)groupName)) == 0) {
+                if (CompareNativeString((ATL.NativeBlock*)((nint)candidate + 28), GetStringChars((ATL.CSimpleStringT*)groupName)) == 0) {
                     return 0;
                 }
                 index++;
@@ -1244,7 +1244,7 @@ internal partial class Module1 {
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsStringEqual(ATL.NativeBlock* str1, ATL.NativeBlock* str2) {
-        if (CompareNativeString(str1, GetStringChars((ATL.cl*)str2)) == 0)
+        if (CompareNativeString(str1, GetStringChars((ATL.CSimpleStringT*)str2)) == 0)
             return true;
         else
             return false;
@@ -1344,7 +1344,7 @@ internal partial class Module1 {
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsStringLess(std.bx* comparer, ATL.NativeBlock* _Left, ATL.NativeBlock* _Right) {
-        if (CompareNativeString(_Left, GetStringChars((ATL.cl*)_Right)) < 0)
+        if (CompareNativeString(_Left, GetStringChars((ATL.CSimpleStringT*)_Right)) < 0)
             return true;
         else
             return false;
@@ -2134,7 +2134,7 @@ internal partial class Module1 {
                 BaslerIPCam.CParameter* candidate = ((BaslerIPCam.CParameter*)(*((int*)((nint)current + 8))));
                 // Matches against the string at offset 4, the same field SetParameterName writes,
                 // and not against the one GetParameterName returns at offset 32.
-                if (CompareNativeString((ATL.NativeBlock*)((nint)candidate + 4), GetStringChars((ATL.cl*)ParameterName)) == 0) {
+                if (CompareNativeString((ATL.NativeBlock*)((nint)candidate + 4), GetStringChars((ATL.CSimpleStringT*)ParameterName)) == 0) {
                     *((int*)pParameter) = ((int)(candidate));
                     return 0;
                 }
@@ -2443,7 +2443,7 @@ internal partial class Module1 {
         return 0;
     }
     
-    internal static unsafe void ReleaseConvertedString(ATL.fa* converter) {
+    internal static unsafe void ReleaseConvertedString(ATL.CW2AEX* converter) {
         sbyte* buffer = (sbyte*)(*((int*)converter));
         // Only a heap buffer is freed. When the pointer still aims at the inline buffer at offset
         // 4, there is nothing to release.
@@ -2452,7 +2452,7 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void ConvertWideToAnsi(ATL.fa* converter, char* psz, uint nConvertCodePage) {
+    internal static unsafe void ConvertWideToAnsi(ATL.CW2AEX* converter, char* psz, uint nConvertCodePage) {
         // A null input yields a null result pointer instead of an empty string, so callers must
         // expect null back.
         if (psz == null) {
