@@ -730,7 +730,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe int KeepAliveCookie(void* cookie) {
-        System.GC.KeepAlive((object)int.MaxValue);
+        System.GC.KeepAlive(int.MaxValue);
         return 0;
     }
     
@@ -833,8 +833,6 @@ internal partial class Module1 {
             // An exception raised while undoing a failed start is wrapped together with the
             // original cause, so both are kept.
             ThrowNestedModuleLoadException(innerException, exception);
-        } catch {
-            ThrowNestedModuleLoadException(innerException, null);
         }
     }
     
@@ -864,11 +862,6 @@ internal partial class Module1 {
             // The message rethrown is whichever stage label was last stored in the handle. That is
             // how callers see which step failed.
             ThrowModuleLoadException(GetGcHandleTarget(((GcHandleSlot*)(support))), exception);
-        } catch {
-            if (referenced) {
-                ReleaseOnFailure(support, null);
-            }
-            ThrowModuleLoadException(GetGcHandleTarget(((GcHandleSlot*)(support))), ((System.Exception)(null)));
         }
     }
     
@@ -885,7 +878,7 @@ internal partial class Module1 {
     internal static unsafe GcHandleSlot* AllocGcHandle(GcHandleSlot* slot) {
         // Allocates a normal handle with no target. The message strings are stored into it later
         // by SetGcHandleTarget.
-        System.IntPtr handle = ((System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)))));
+        System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
         *((int*)slot) = (int)handle.ToPointer();
         return slot;
     }
@@ -902,7 +895,7 @@ internal partial class Module1 {
     internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* slot, string message) {
         System.IntPtr pointer = new System.IntPtr(*((int*)slot));
         System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(pointer));
-        handle.Target = ((object)(message));
+        handle.Target = message;
         return slot;
     }
     
@@ -916,7 +909,7 @@ internal partial class Module1 {
     internal static unsafe System.ValueType GetManagedHandleValue() {
         if ((ManagedHandle != null)) {
             System.IntPtr pointer = new System.IntPtr(ManagedHandle);
-            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer)));
+            return System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer);
         }
         return null;
     }
@@ -983,9 +976,8 @@ internal partial class Module1 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe int _initatexit_m() {
-        bool expected = true;
         int result = 0;
-        if (EnsureAndCheckHandle() == expected) {
+        if (EnsureAndCheckHandle()) {
             // 128 bytes hold 32 slots of 4-byte function pointers, which matches the size 32
             // stored below.
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
@@ -1001,8 +993,7 @@ internal partial class Module1 {
     
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe int _initatexit_app_domain() {
-        bool expected = true;
-        if (EnsureAndCheckHandle() == expected) {
+        if (EnsureAndCheckHandle()) {
             System.IntPtr block = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = ((delegate*<void>*)(_encode_pointer(block.ToPointer())));
             __onexitend_app_domain = __onexitbegin_app_domain;
